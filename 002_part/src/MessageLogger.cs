@@ -1,12 +1,13 @@
 using log4net;
+namespace ClassLibrary1;
 
 
-public class MessageLogger
+public class MessageSender
 {
     /// <summary>
     /// Logger named after this type, so config can target it.
     /// </summary>
-    private readonly static ILog log = log4net.LogManager.GetLogger(typeof(MessageLogger));
+    private readonly static ILog log = log4net.LogManager.GetLogger(typeof(MessageSender));
     
     public void SetMessage()
     {
