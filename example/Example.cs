@@ -1,0 +1,3 @@
+#:project ../001_ClassLibrary2
+log4net.Config.BasicConfigurator.Configure();
+new ClassLibrary2.MessageLogger().SetMessage();
