@@ -1,3 +1,3 @@
-#:project ../001_ClassLibrary2
+#:project ../ClassLibrary2
 log4net.Config.BasicConfigurator.Configure();
 new ClassLibrary2.MessageLogger().SetMessage();
