@@ -16,8 +16,7 @@ namespace ClassLibrary2
             log.Fatal("class2 fatal");
 
             // Companion library logs after these four lines.
-            ClassLibrary1.MessageSender c1 = new ClassLibrary1.MessageSender();
-            c1.SetMessage();
+            new ClassLibrary1.MessageSender().SetMessage();
         }
     }
 }
